@@ -12,5 +12,17 @@ namespace AutoPatcher.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int FpsMode {
+            get {
+                return ((int)(this["FpsMode"]));
+            }
+            set {
+                this["FpsMode"] = value;
+            }
+        }
     }
 }
